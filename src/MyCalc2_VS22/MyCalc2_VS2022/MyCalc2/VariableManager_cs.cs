@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+
+static class VariableManager
+{
+    static Dictionary<string, double> vars = new Dictionary<string, double>
+    {
+        {"ans", 0 }
+    };
+
+    static Dictionary<string, double> defaults = new()
+    {
+        {"ans", 0 }
+    };
+
+    static HashSet<string> Hidden = new()
+    {
+        "ans",
+    };
+
+    public static void Set(string name, double value)
+    {
+        vars[name] = value;
+    }
+
+    public static void SetAns(double value)
+    {
+        vars["ans"] = value;
+    }
+
+    public static double Get(string name)
+    {
+        if (vars.ContainsKey(name))
+            return vars[name];
+
+        return 0; // 未定義は0とか
+    }
+
+    public static void Reset()
+    {
+        List<string> keys = new List<string>(vars.Keys);
+
+        foreach (var key in keys)
+        {
+            if (!defaults.ContainsKey(key))
+            {
+                vars.Remove(key);
+            }
+        }
+    }
+
+    public static IEnumerable<KeyValuePair<string, double>> GetVisible()
+    {
+        foreach (var v in vars)
+        {
+            if (Hidden.Contains(v.Key)) continue;
+            yield return v;
+        }
+    }
+}
