@@ -4,17 +4,23 @@ static class VariableManager
 {
     static Dictionary<string, double> vars = new Dictionary<string, double>
     {
-        {"ans", 0 }
+        {"ans", 0 },
+        {"pi", Math.PI },
+        {"e", Math.E }
     };
 
     static Dictionary<string, double> defaults = new()
     {
-        {"ans", 0 }
+        {"ans", 0 },
+        {"pi", Math.PI },
+        {"e", Math.E }
     };
 
     static HashSet<string> Hidden = new()
     {
         "ans",
+        "pi",
+        "e",
     };
 
     public static void Set(string name, double value)
@@ -27,8 +33,14 @@ static class VariableManager
         vars["ans"] = value;
     }
 
+    // 登録関数の実行中だけ有効な引数(UserFunctionStore が設定)
+    public static Dictionary<string, double>? Locals;
+
     public static double Get(string name)
     {
+        if (Locals != null && Locals.ContainsKey(name))
+            return Locals[name];
+
         if (vars.ContainsKey(name))
             return vars[name];
 

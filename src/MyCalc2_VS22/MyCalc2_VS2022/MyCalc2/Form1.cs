@@ -95,7 +95,7 @@ namespace MyCalc2
                 }
                 else
                 {
-                    var argList = f.Args.Split(',', StringSplitOptions.RemoveEmptyEntries);
+                    var argList = f.Args.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     int commaCount = Math.Max(0, argList.Length - 1);
 
                     string commas = new string(',', commaCount);

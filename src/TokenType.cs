@@ -1,0 +1,11 @@
+public enum TokenType
+{
+    Number,
+    Identifier,
+    Operator,
+    LeftParen,
+    RightParen,
+    Comma,
+    String,
+    End
+}
