@@ -16,15 +16,15 @@ public static class MyFuncFile
         foreach (var line in File.ReadAllLines(FilePath, Encoding.UTF8))
         {
             if (string.IsNullOrWhiteSpace(line)) continue;
-            var matches = Regex.Matches(line, "\"(.*?)\"");
+            var matches = Regex.Matches(line, "\"((?:[^\"]|\"\")*)\"");   // 項目内の " は "" で保存
             if (matches.Count >= 4)
             {
                 list.Add(new MyFunction
                 {
-                    Name = matches[0].Groups[1].Value,
-                    Args = matches[1].Groups[1].Value,
-                    Expression = matches[2].Groups[1].Value,
-                    Description = matches[3].Groups[1].Value
+                    Name = matches[0].Groups[1].Value.Replace("\"\"", "\""),
+                    Args = matches[1].Groups[1].Value.Replace("\"\"", "\""),
+                    Expression = matches[2].Groups[1].Value.Replace("\"\"", "\""),
+                    Description = matches[3].Groups[1].Value.Replace("\"\"", "\"")
                 });
             }
         }
@@ -36,9 +36,11 @@ public static class MyFuncFile
         var lines = new List<string>();
         foreach (var f in list)
         {
-            string line = $"\"{f.Name}\",\"{f.Args}\",\"{f.Expression}\",\"{f.Description}\"";
+            string line = $"\"{Escape(f.Name)}\",\"{Escape(f.Args)}\",\"{Escape(f.Expression)}\",\"{Escape(f.Description)}\"";
             lines.Add(line);
         }
         File.WriteAllLines(FilePath, lines, Encoding.UTF8);
     }
+
+    static string Escape(string s) => s.Replace("\"", "\"\"");
 }

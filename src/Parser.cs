@@ -83,7 +83,7 @@ public class Parser
         if (token.Type == TokenType.Number)
         {
             Eat();
-            return new NumberNode(double.Parse(token.Value));
+            return new NumberNode(double.Parse(token.Value, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         if (token.Type == TokenType.String)

@@ -26,8 +26,10 @@ public class Tokenizer
                 continue;
             }
 
+            // 値の直後の '-' は減算の演算子なので、度分秒の符号にしない
+            bool afterValue = tokens.Count > 0 && tokens[tokens.Count - 1].Type is TokenType.Number or TokenType.String or TokenType.Identifier or TokenType.RightParen;
             var m = Regex.Match(input.Substring(pos),
-                @"^-?\d+(\.\d+)?d(\d+(\.\d+)?m)?(\d+(\.\d+)?s)?");
+                (afterValue ? "^" : "^-?") + @"\d+(\.\d+)?d(\d+(\.\d+)?m)?(\d+(\.\d+)?s)?");
             if (m.Success)
             {
                 tokens.Add(new Token(TokenType.String, m.Value));

@@ -1,3 +1,6 @@
+using System.Globalization;
+using System.Threading;
+
 // 静的な変数・登録関数を共有するため、テストは順に実行する
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -35,7 +38,7 @@ namespace MyCalc2.Tests
         }
 
         [Fact]
-        public void 変数とansを使い_クリアしてもpiとeとansは残る()
+        public void 変数とansを使い_クリアするとpiとeとansは既定値に戻る()
         {
             VariableManager.Set("x", 2);
             VariableManager.SetAns(5);
@@ -45,7 +48,29 @@ namespace MyCalc2.Tests
             VariableManager.Reset();
             Assert.Empty(VariableManager.GetVisible());
             Assert.Equal(0.0, Eval("x"));
-            Assert.Equal(5.0 + Math.PI + Math.E, (double)Eval("ans+pi+e"), 12);
+            Assert.Equal(Math.PI + Math.E, (double)Eval("ans+pi+e"), 12);
+        }
+
+        [Fact]
+        public void 値の直後のマイナスは度分秒の符号でなく減算()
+        {
+            Assert.Equal(new[] { TokenType.Number, TokenType.Operator, TokenType.String, TokenType.End },
+                new Tokenizer("5-30d").Tokenize().Select(t => t.Type).ToArray());
+        }
+
+        [Fact]
+        public void 文字列を直接読む計算機も演算子を読み進め_小数点はカンマの地域でも点()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(-2.0, global::Calculator.EvaluateDouble("1.5 + -(2^2) * 0.5 - 1.5"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace MyCalc2.Tests
@@ -57,6 +59,24 @@ namespace MyCalc2.Tests
         }
 
         [Fact]
+        public void 小数点がカンマの地域でも点で計算し表示する()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                this.Enter("1.5/4");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            Assert.Equal(" 0.375", this.Input.Lines[1]);
+            Assert.Equal(0.375, VariableManager.Get("ans"));
+        }
+
+        [Fact]
         public void 代入した変数が変数リストに出る()
         {
             this.Enter("x = 2*3");
@@ -75,6 +95,20 @@ namespace MyCalc2.Tests
             this.Input.Clear();
             this.Call(this.form, "LoadFile", this.notePath);
             Assert.Equal(text, this.Input.Text);
+        }
+
+        [Fact]
+        public void 保存に失敗したら保存できなかったと返す()
+        {
+            this.Enter("1+2");
+            this.form.GetType().GetField("currentFile", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(this.form, Path.GetTempPath());   // フォルダには書けない
+            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
+            {
+                // 保存エラーのメッセージを閉じる
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != this.form).ToList().ForEach(f => f.Close());
+                timer.Start();
+                Assert.False((bool)this.Call(this.form, "Save"));
+            }
         }
 
         [Fact]

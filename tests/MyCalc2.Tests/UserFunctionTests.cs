@@ -42,6 +42,14 @@ namespace MyCalc2.Tests
         }
 
         [Fact]
+        public void 二重引用符を含む説明も保存して読み戻す()
+        {
+            var f = new MyFunction { Name = "area", Args = "r", Expression = "pi*r^2", Description = "円の面積 \"S\", 単位なし" };
+            MyFuncFile.Save(new List<MyFunction> { f });
+            Assert.Equal(f.Description, Assert.Single(MyFuncFile.Load()).Description);
+        }
+
+        [Fact]
         public void 引数の数が違うとエラーになる()
         {
             var ex = Assert.ThrowsAny<Exception>(() => CalculatorTests.Eval("hyp(3)"));

@@ -132,7 +132,7 @@ static class Calculator
         if (start == pos)
             throw new Exception("数値がありません");
 
-        return double.Parse(s.Substring(start, pos - start));
+        return double.Parse(s.Substring(start, pos - start), System.Globalization.CultureInfo.InvariantCulture);
     }
 
     // 関数名.を付与可能にする
@@ -178,6 +178,7 @@ static class Calculator
 
         if (pos + token.Length <= s.Length && s.Substring(pos, token.Length) == token)
         {
+            if (skipspace) pos += token.Length; // 空白を飛ばす呼び出しは記号も消費する(false は確認のみ)
             return true;
         }
 

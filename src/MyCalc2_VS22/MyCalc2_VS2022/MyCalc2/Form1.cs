@@ -174,7 +174,7 @@ namespace MyCalc2
 
             // 小数点15桁に丸める
             value = Math.Round(value, 15);
-            return value.ToString("G15"); ;
+            return value.ToString("G15", CultureInfo.InvariantCulture); ;
         }
 
         private void InsertResult(int currentLine, string text, bool isError = false)
@@ -576,12 +576,13 @@ namespace MyCalc2
 
         private void LoadFile(string path)
         {
+            string text = File.ReadAllText(path, Encoding.UTF8);   // 読めないときは何も変えない
             this.isLoading = true;
 
             this.TxtInput.Clear();
             this.listBox.Items.Clear();
 
-            this.TxtInput.Text = File.ReadAllText(path, Encoding.UTF8);
+            this.TxtInput.Text = text;
 
             // ① 全体描画を一旦止める
             _ = SendMessage(this.TxtInput.Handle, WM_SETREDRAW, false, IntPtr.Zero);
@@ -654,8 +655,7 @@ namespace MyCalc2
             if (string.IsNullOrEmpty(this.currentFile))
                 return this.SaveAs();
 
-            this.WriteFile(this.currentFile);
-            return true;
+            return this.WriteFile(this.currentFile);
         }
 
         private void savasToolStripMenuItem_Click(object sender, EventArgs e)
@@ -672,26 +672,27 @@ namespace MyCalc2
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     this.currentFile = dialog.FileName;
-                    this.WriteFile(this.currentFile);
-                    return true;
+                    return this.WriteFile(this.currentFile);
                 }
             }
 
             return false;
         }
 
-        private void WriteFile(string path)
+        private bool WriteFile(string path)
         {
             try
             {
                 File.WriteAllText(path, this.TxtInput.Text, Encoding.UTF8);
                 this.isDirty = false;
                 this.UpdateTitle();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("保存に失敗しました\n" + ex.Message, "保存エラー",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 
@@ -746,6 +747,7 @@ namespace MyCalc2
                 return true;
             }
 
+            _ = SendMessage(this.TxtInput.Handle, EM_FORMATRANGE, IntPtr.Zero, IntPtr.Zero);   // 印刷用の書式情報を解放
             charIndex = 0;
             return false;
         }

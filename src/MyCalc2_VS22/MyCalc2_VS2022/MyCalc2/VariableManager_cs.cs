@@ -57,6 +57,10 @@ static class VariableManager
             {
                 vars.Remove(key);
             }
+            else
+            {
+                vars[key] = defaults[key];
+            }
         }
     }
 
