@@ -21,10 +21,10 @@ public static class MyFuncFile
             {
                 list.Add(new MyFunction
                 {
-                    Name = matches[0].Groups[1].Value.Replace("\"\"", "\""),
-                    Args = matches[1].Groups[1].Value.Replace("\"\"", "\""),
-                    Expression = matches[2].Groups[1].Value.Replace("\"\"", "\""),
-                    Description = matches[3].Groups[1].Value.Replace("\"\"", "\"")
+                    Name = Unescape(matches[0]),
+                    Args = Unescape(matches[1]),
+                    Expression = Unescape(matches[2]),
+                    Description = Unescape(matches[3])
                 });
             }
         }
@@ -43,4 +43,6 @@ public static class MyFuncFile
     }
 
     static string Escape(string s) => s.Replace("\"", "\"\"");
+
+    static string Unescape(Match m) => m.Groups[1].Value.Replace("\"\"", "\"");
 }

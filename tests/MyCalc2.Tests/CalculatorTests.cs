@@ -11,6 +11,21 @@ namespace MyCalc2.Tests
     {
         internal static object Eval(string input) => Calculator.EvaluateDouble(input);
 
+        // 小数点がカンマの地域(de-DE)で実行する
+        internal static void InCommaCulture(Action action)
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Theory]
         [InlineData("1+2*3", 7)]
         [InlineData("(1+2)*3", 9)]
@@ -61,16 +76,7 @@ namespace MyCalc2.Tests
         [Fact]
         public void 文字列を直接読む計算機も演算子を読み進め_小数点はカンマの地域でも点()
         {
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
-            {
-                Assert.Equal(-2.0, global::Calculator.EvaluateDouble("1.5 + -(2^2) * 0.5 - 1.5"));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            InCommaCulture(() => Assert.Equal(-2.0, global::Calculator.EvaluateDouble("1.5 + -(2^2) * 0.5 - 1.5")));
         }
     }
 }

@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Globalization;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace MyCalc2.Tests
@@ -61,17 +59,7 @@ namespace MyCalc2.Tests
         [Fact]
         public void 小数点がカンマの地域でも点で計算し表示する()
         {
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
-            {
-                this.Enter("1.5/4");
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
-
+            CalculatorTests.InCommaCulture(() => this.Enter("1.5/4"));
             Assert.Equal(" 0.375", this.Input.Lines[1]);
             Assert.Equal(0.375, VariableManager.Get("ans"));
         }
