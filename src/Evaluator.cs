@@ -11,7 +11,7 @@ public class Evaluator
             case NumberNode n:
                 return n.Value;
             case StringNode strNode:
-                return ((StringNode)node).Value;
+                return strNode.Value;
             case VariableNode v:
                 return VariableManager.Get(v.Name); // ★変数評価
 

@@ -51,7 +51,7 @@ public class Tokenizer
             else if (char.IsLetter(c))
             {
                 // 関数名は英字から始まり、以降は英数字のみ
-                var m2 = System.Text.RegularExpressions.Regex.Match(
+                var m2 = Regex.Match(
                     input.Substring(pos), @"^[A-Za-z_][A-Za-z0-9_]*");
                 if (m2.Length == 0)
                     throw new Exception($"不正な文字: {c}");

@@ -10,8 +10,8 @@ namespace MyCalc2
         public static object EvaluateDouble(string input)
         {
             // ★√記号を展開 (: √3 -> sqrt(3), √(2*5) -> sqrt(2*5))
-            input = System.Text.RegularExpressions.Regex.Replace(input, @"√\s*\(", "sqrt(");
-            input = System.Text.RegularExpressions.Regex.Replace(input, @"√\s*([A-Za-z0-9_\.]+)", "sqrt($1)");
+            input = Regex.Replace(input, @"√\s*\(", "sqrt(");
+            input = Regex.Replace(input, @"√\s*([A-Za-z0-9_\.]+)", "sqrt($1)");
 
             // **不正な文字や危険なパターンを拒否**
             if (!Regex.IsMatch(input, @"^[0-9a-zA-Z+\-*/%^().,_π\s]+$"))
@@ -27,9 +27,8 @@ namespace MyCalc2
             object result = Evaluator.Eval(node);
 
             // 結果チェック(doubleの場合のみ)
-            if (result is double)
+            if (result is double d)
             {
-                double d = (double)result;
                 if (double.IsPositiveInfinity(d))
                 {
                     throw new Exception("計算結果が大きすぎます(+∞)");

@@ -174,7 +174,7 @@ namespace MyCalc2
 
             // 小数点15桁に丸める
             value = Math.Round(value, 15);
-            return value.ToString("G15", CultureInfo.InvariantCulture); ;
+            return value.ToString("G15", CultureInfo.InvariantCulture);
         }
 
         private void InsertResult(int currentLine, string text, bool isError = false)
@@ -191,9 +191,9 @@ namespace MyCalc2
                 this.TxtInput.SelectionStart = insertPos;
                 this.TxtInput.SelectionLength = nextLine.Length;
 
-                this.TxtInput!.SelectionColor = resultColor;
+                this.TxtInput.SelectionColor = resultColor;
                 this.TxtInput.SelectedText = formatted;
-                this.TxtInput!.SelectionColor = this.TxtInput.ForeColor;
+                this.TxtInput.SelectionColor = this.TxtInput.ForeColor;
 
                 this.TxtInput.SelectionStart = insertPos + formatted.Length + 1;
             }
@@ -205,10 +205,10 @@ namespace MyCalc2
                 this.TxtInput.SelectionStart = insertPos;
                 this.TxtInput.SelectionLength = 0;
 
-                this.TxtInput!.SelectionColor = resultColor;
+                this.TxtInput.SelectionColor = resultColor;
                 this.TxtInput.SelectedText = Environment.NewLine + formatted;
                 this.TxtInput.AppendText(Environment.NewLine);
-                this.TxtInput!.SelectionColor = this.TxtInput.ForeColor;
+                this.TxtInput.SelectionColor = this.TxtInput.ForeColor;
 
                 this.TxtInput.SelectionStart = this.TxtInput.Text.Length; // ← 一番下の新しい行に
             }
@@ -443,7 +443,7 @@ namespace MyCalc2
                 }
                 else
                 {
-                    Process.Start(new ProcessStartInfo(path.ToString())
+                    Process.Start(new ProcessStartInfo(path)
                     {
                         // Windowsシェルに渡して既定のアプリで開く
                         UseShellExecute = true
@@ -781,8 +781,8 @@ namespace MyCalc2
             fmtRange.rc = rectMargin;
             fmtRange.rcPage = rectPage;
 
-            nint wParam = new IntPtr(1);
-            nint lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
+            IntPtr wParam = new IntPtr(1);
+            IntPtr lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
             Marshal.StructureToPtr(fmtRange, lParam, false);
             IntPtr result = SendMessage(this.TxtInput.Handle, EM_FORMATRANGE, wParam, lParam);
             Marshal.FreeCoTaskMem(lParam);
