@@ -124,7 +124,7 @@ static class Calculator
             }
         }
 
-        // 3. 数値
+        // ---- 数値 ----
         int start = pos;
         while (pos < s.Length && (char.IsDigit(s[pos]) || s[pos] == '.'))
             pos++;

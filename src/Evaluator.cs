@@ -13,7 +13,7 @@ public class Evaluator
             case StringNode strNode:
                 return strNode.Value;
             case VariableNode v:
-                return VariableManager.Get(v.Name); // ★変数評価
+                return VariableManager.Get(v.Name); // 変数評価
 
             case UnaryNode u:
                 double val = Convert.ToDouble(Eval(u.Expr));
@@ -36,7 +36,7 @@ public class Evaluator
                     case "-": return l - r;
                     case "*": return l * r;
                     case "/": return Divide(l, r);
-                    case "%": return Divide2(l, r); // ★剰余
+                    case "%": return Divide2(l, r); // 剰余
                     case "^": return Math.Pow(l, r);
                     default: throw new Exception("未知の演算子: " + b.Op);
                 }

@@ -9,11 +9,11 @@ namespace MyCalc2
         // 文字列として渡された数式を評価して、double型の結果を返す
         public static object EvaluateDouble(string input)
         {
-            // ★√記号を展開 (: √3 -> sqrt(3), √(2*5) -> sqrt(2*5))
+            // √記号を展開 (例: √3 -> sqrt(3), √(2*5) -> sqrt(2*5))
             input = Regex.Replace(input, @"√\s*\(", "sqrt(");
             input = Regex.Replace(input, @"√\s*([A-Za-z0-9_\.]+)", "sqrt($1)");
 
-            // **不正な文字や危険なパターンを拒否**
+            // 不正な文字や危険なパターンを拒否
             if (!Regex.IsMatch(input, @"^[0-9a-zA-Z+\-*/%^().,_π\s]+$"))
             {
                 throw new Exception("使用できない文字があります");

@@ -260,7 +260,7 @@ namespace MyCalc2
 
             value = double.Parse(txt, CultureInfo.InvariantCulture);
 
-            // ★ここで初めて保存
+            // ここで初めて保存
             VariableManager.Set(varName, value);
 
             VariableManager.SetAns(value);
@@ -584,15 +584,15 @@ namespace MyCalc2
 
             this.TxtInput.Text = text;
 
-            // ① 全体描画を一旦止める
+            // 全体描画を一旦止める
             _ = SendMessage(this.TxtInput.Handle, WM_SETREDRAW, false, IntPtr.Zero);
             this.ApplyLineColors();
 
-            // ③ 描画再開
+            // 描画再開
             _ = SendMessage(this.TxtInput.Handle, WM_SETREDRAW, true, IntPtr.Zero);
             this.TxtInput.Refresh();
 
-            // ★ スクロールを先頭へ戻す
+            // スクロールを先頭へ戻す
             this.TxtInput.SelectionStart = 0;
             this.TxtInput.ScrollToCaret();
 
