@@ -36,7 +36,7 @@ public class Evaluator
                     case "-": return l - r;
                     case "*": return l * r;
                     case "/": return Divide(l, r);
-                    case "%": return Divide2(l, r); // 剰余
+                    case "%": return Remainder(l, r); // 剰余
                     case "^": return Math.Pow(l, r);
                     default: throw new Exception("未知の演算子: " + b.Op);
                 }
@@ -99,7 +99,7 @@ public class Evaluator
         return a / b;
     }
 
-    private static double Divide2(double a, double b)
+    private static double Remainder(double a, double b)
     {
         if (Math.Abs(b) < 1e-15)
             throw new Exception("0で割ることはできません");

@@ -28,12 +28,12 @@ public class Tokenizer
 
             // 値の直後の '-' は減算の演算子なので、度分秒の符号にしない
             bool afterValue = tokens.Count > 0 && tokens[tokens.Count - 1].Type is TokenType.Number or TokenType.String or TokenType.Identifier or TokenType.RightParen;
-            var m = Regex.Match(input.Substring(pos),
+            var dmsMatch = Regex.Match(input.Substring(pos),
                 (afterValue ? "^" : "^-?") + @"\d+(\.\d+)?d(\d+(\.\d+)?m)?(\d+(\.\d+)?s)?");
-            if (m.Success)
+            if (dmsMatch.Success)
             {
-                tokens.Add(new Token(TokenType.String, m.Value));
-                pos += m.Length;
+                tokens.Add(new Token(TokenType.String, dmsMatch.Value));
+                pos += dmsMatch.Length;
                 continue;
             }
 
@@ -51,12 +51,12 @@ public class Tokenizer
             else if (char.IsLetter(c))
             {
                 // 関数名は英字から始まり、以降は英数字のみ
-                var m2 = Regex.Match(
+                var identifierMatch = Regex.Match(
                     input.Substring(pos), @"^[A-Za-z_][A-Za-z0-9_]*");
-                if (m2.Length == 0)
+                if (identifierMatch.Length == 0)
                     throw new Exception($"不正な文字: {c}");
-                tokens.Add(new Token(TokenType.Identifier, m2.Value));
-                pos += m2.Length;
+                tokens.Add(new Token(TokenType.Identifier, identifierMatch.Value));
+                pos += identifierMatch.Length;
                 continue;
             }
 

@@ -78,7 +78,7 @@ namespace MyCalc2
             this.SuutoolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.piToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.eToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sqetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sqrtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.powToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.modToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -755,7 +755,7 @@ namespace MyCalc2
             this.SuutoolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.piToolStripMenuItem,
             this.eToolStripMenuItem,
-            this.sqetToolStripMenuItem,
+            this.sqrtToolStripMenuItem,
             this.powToolStripMenuItem,
             this.modToolStripMenuItem,
             this.toolStripMenuItem1,
@@ -794,15 +794,15 @@ namespace MyCalc2
             this.eToolStripMenuItem.MouseEnter += new System.EventHandler(this.Menu_MouseEnter);
             this.eToolStripMenuItem.MouseLeave += new System.EventHandler(this.Menu_MouseLeave);
             // 
-            // sqetToolStripMenuItem
+            // sqrtToolStripMenuItem
             // 
-            this.sqetToolStripMenuItem.Name = "sqetToolStripMenuItem";
-            this.sqetToolStripMenuItem.Size = new System.Drawing.Size(133, 26);
-            this.sqetToolStripMenuItem.Text = "sqrt()";
-            this.sqetToolStripMenuItem.ToolTipText = "sqrt(x)：xの平方根を返します";
-            this.sqetToolStripMenuItem.Click += new System.EventHandler(this.Menu_Click);
-            this.sqetToolStripMenuItem.MouseEnter += new System.EventHandler(this.Menu_MouseEnter);
-            this.sqetToolStripMenuItem.MouseLeave += new System.EventHandler(this.Menu_MouseLeave);
+            this.sqrtToolStripMenuItem.Name = "sqrtToolStripMenuItem";
+            this.sqrtToolStripMenuItem.Size = new System.Drawing.Size(133, 26);
+            this.sqrtToolStripMenuItem.Text = "sqrt()";
+            this.sqrtToolStripMenuItem.ToolTipText = "sqrt(x)：xの平方根を返します";
+            this.sqrtToolStripMenuItem.Click += new System.EventHandler(this.Menu_Click);
+            this.sqrtToolStripMenuItem.MouseEnter += new System.EventHandler(this.Menu_MouseEnter);
+            this.sqrtToolStripMenuItem.MouseLeave += new System.EventHandler(this.Menu_MouseLeave);
             // 
             // powToolStripMenuItem
             // 
@@ -1333,7 +1333,7 @@ namespace MyCalc2
         private System.Windows.Forms.ToolStripMenuItem lnToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem logNToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem piToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sqetToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sqrtToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem powToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dms2degToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dms2radToolStripMenuItem;

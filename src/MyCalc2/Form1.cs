@@ -51,7 +51,7 @@ namespace MyCalc2
         private string printText = "";
         // ReSharper disable once InconsistentNaming
         private readonly string ansTxt = "直前の計算結果(ans):";
-        private int checkPrint = 0;
+        private int printCharIndex = 0;
 
         public Form1()
         {
@@ -732,7 +732,7 @@ namespace MyCalc2
             }
 
             this.printText = this.TxtInput.Text;
-            this.checkPrint = 0;
+            this.printCharIndex = 0;
             using (PreviewForm f = new PreviewForm(this.printDocument, this))
             {
                 f.ShowDialog();
@@ -754,7 +754,7 @@ namespace MyCalc2
 
         public void PrintDocument_PrintPage(object? sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            e.HasMorePages = this.RenderPage(ref this.checkPrint, e);
+            e.HasMorePages = this.RenderPage(ref this.printCharIndex, e);
         }
 
         private int PrintRichText(int charFrom, int charTo, System.Drawing.Printing.PrintPageEventArgs e)
